@@ -3,6 +3,47 @@ using System.Data;
 
 namespace WelneVex
 {
+    public enum CMDLOGType
+    {
+        Error,
+        Warning
+    }
+
+    public enum MELDEVOSeparator
+    {
+        [MELDEVOStringValue(";")]
+        DataTableRow,
+        [MELDEVOStringValue(",")]
+        DataTableColumn,
+        [MELDEVOStringValue("|")]
+        WebMethodAttributes,
+        [MELDEVOStringValue("^")]
+        GenericSeparator
+    }
+
+    public enum MELDEVOTag
+    {
+        [MELDEVOStringValue("#FLD:")]
+        FieldValue,
+        [MELDEVOStringValue("#REQ:")]
+        RequestParameter
+    }
+
+    public class MELDEVOStringValue : Attribute
+    {
+        private string m_Value;
+
+        public MELDEVOStringValue(string value)
+        {
+            m_Value = value;
+        }
+
+        public string Value
+        {
+            get { return m_Value; }
+        }
+    }
+
     public class MELDEVOStringEnum
     {
         /// <summary>

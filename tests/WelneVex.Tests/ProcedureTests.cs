@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using Xunit;
 
@@ -18,7 +19,7 @@ namespace WelneVex.Tests
         {
             foreach (DataRow _row in m_Procedure.FieldSet.Tables[0].Rows)
                 if (_row["Code"].ToString() == code)
-                    return m_Procedure.ControlValue(_row["ControlTypeId"], _row["ControlAttributes"], _row["ControlValue"], _row["TranscoderId"] as long? == null ? (int?)null : (int)(long)_row["TranscoderId"]);
+                    return m_Procedure.ControlValue(_row["ControlTypeId"], _row["ControlAttributes"], _row["ControlValue"], _row["TranscoderId"] == DBNull.Value ? (int?)null : Convert.ToInt32(_row["TranscoderId"]));
             return null;
         }
 

@@ -70,41 +70,27 @@ namespace WelneVex.WPAWebService
                 _response.ErrorCode = ex.HResult;
                 _response.ErrorDescription = ex.Message;
             }
-            if (_response.Result && _response.DataSet == null)
-            {
-                Fault(context, "Operation not served by the stand-in: " + (_operation == null ? "none" : _operation.LocalName));
-                return;
-            }
+            bool _served = !_response.Result || _response.DataSet != null;
 
+            context.Response.StatusCode = _served ? 200 : 500;
             context.Response.ContentType = "text/xml; charset=utf-8";
             using (XmlWriter _writer = XmlWriter.Create(context.Response.OutputStream, new XmlWriterSettings { Encoding = new UTF8Encoding(false) }))
             {
                 _writer.WriteStartElement("soap", "Envelope", m_SoapNamespace);
                 _writer.WriteStartElement("soap", "Body", m_SoapNamespace);
-                _writer.WriteStartElement(_operation.LocalName + "Response", m_Namespace);
-                XmlRootAttribute _root = new XmlRootAttribute(_operation.LocalName + "Result") { Namespace = m_Namespace };
-                new XmlSerializer(typeof(CMDWSXResponse), _root).Serialize(_writer, _response);
-                _writer.WriteEndElement();
-                _writer.WriteEndElement();
-                _writer.WriteEndElement();
-            }
-            context.Response.Close();
-        }
-
-        private static void Fault(HttpListenerContext context, string message)
-        {
-            context.Response.StatusCode = 500;
-            context.Response.ContentType = "text/xml; charset=utf-8";
-            using (XmlWriter _writer = XmlWriter.Create(context.Response.OutputStream, new XmlWriterSettings { Encoding = new UTF8Encoding(false) }))
-            {
-                _writer.WriteStartElement("soap", "Envelope", m_SoapNamespace);
-                _writer.WriteStartElement("soap", "Body", m_SoapNamespace);
-                _writer.WriteStartElement("soap", "Fault", m_SoapNamespace);
-                _writer.WriteElementString("faultcode", "soap:Client");
-                _writer.WriteElementString("faultstring", message);
-                _writer.WriteEndElement();
-                _writer.WriteEndElement();
-                _writer.WriteEndElement();
+                if (_served)
+                {
+                    _writer.WriteStartElement(_operation.LocalName + "Response", m_Namespace);
+                    XmlRootAttribute _root = new XmlRootAttribute(_operation.LocalName + "Result") { Namespace = m_Namespace };
+                    new XmlSerializer(typeof(CMDWSXResponse), _root).Serialize(_writer, _response);
+                }
+                else
+                {
+                    _writer.WriteStartElement("soap", "Fault", m_SoapNamespace);
+                    _writer.WriteElementString("faultcode", "soap:Client");
+                    _writer.WriteElementString("faultstring", "Operation not served by the stand-in: " + (_operation == null ? "none" : _operation.LocalName));
+                }
+                _writer.WriteEndDocument();
             }
             context.Response.Close();
         }
@@ -134,7 +120,7 @@ namespace WelneVex.WPAWebService
                 case "CommandExecute":
                     return Execute((CommandType)int.Parse(Parameter(operation, "commanTypeId")), Parameter(operation, "command"), null);
                 default:
-                    // Not served: answered with a SOAP fault.
+                    // Not served: Answer replies with a SOAP fault.
                     return null;
             }
         }

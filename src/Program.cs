@@ -47,6 +47,7 @@ namespace WelneVex
                             System.Deployment.Application.ApplicationDeployment.CurrentDeployment.Update();
                             MessageBox.Show("L'applicazione è stata aggiornata, e ora sarà riavviata.");
                             Application.Restart();
+                            return;
                         }
                     }
                 }
@@ -118,15 +119,16 @@ namespace WelneVex
                 }
 
                         // The procedure id is required; if it is missing, the outer catch logs the
-                        // error and the app exits without a window.
+                        // error and shows it before the app exits.
                         Application.Run(new CMDWPABrowser(int.Parse(_drp["ProcedureId"].ToString()), _drp, null));
 
             }
             catch (Exception _ex)
             {
-                // At startup ErrorLog.DEBUG is still false, so this only records the error and
-                // shows nothing.
+                // At startup ErrorLog.DEBUG may still be false, so CatchError only records the
+                // error and the message box here shows it.
                 Program.CatchError(_ex.GetHashCode(), _ex.Message, CMDLOGType.Error);
+                if (!Program.ErrorLog.DEBUG) MessageBox.Show(_ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             
         }

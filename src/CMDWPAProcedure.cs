@@ -378,9 +378,8 @@ namespace WelneVex
 	                        // Assumes every tag text is 5 characters long. _tagEnd is the length
 	                        // of the tag argument up to the closing "#".
 	                        _tagEnd = _value.IndexOf("#", _tagStart + 5) - _tagStart - 5;
-	                        // With no closing "#" the length runs past the end of the string, so
-	                        // Substring throws and the whole decode returns an empty string.
-	                        if (_tagEnd < 0) _tagEnd = _value.Length;
+	                        // With no closing "#" the argument runs to the end of the string.
+	                        if (_tagEnd < 0) _tagEnd = _value.Length - _tagStart - 5;
 	
 	                        _tagValue = _value.Substring(_tagStart + 5, _tagEnd);
 	                        switch (_tag)
@@ -401,8 +400,8 @@ namespace WelneVex
 	                        }
 	
 	                        // Removes the tag, its argument and the closing "#", which is 5 +
-	                        // length + 1 characters.
-	                        _value = _value.Remove(_tagStart, (_tagEnd + 6));
+	                        // length + 1 characters, or 5 + length where no "#" closes it.
+	                        _value = _value.Remove(_tagStart, Math.Min(_tagEnd + 6, _value.Length - _tagStart));
 	                        if (_replaceValue != null) _value = _value.Insert(_tagStart, _replaceValue.ToString());
 	                        // Searches again from the start, so a replacement value that itself
 	                        // contains the tag will be expanded in turn.

@@ -100,10 +100,7 @@ namespace WelneVex.Tests
         {
             Assert.Equal("id=1&title=Customer card", m_Procedure.DecodeValue("id=#REQ:CustomerId#&title=#FLD:Title#"));
             Assert.Equal("a-b-c", m_Procedure.DecodeValue("a-#REQ:Missing#b-#FLD:Missing#c"));
-
-            Program.ErrorLog.Clear();
-            Assert.Equal(string.Empty, m_Procedure.DecodeValue("id=#REQ:CustomerId"));
-            Assert.Equal(1, Program.ErrorLog.Count);
+            Assert.Equal("id=1", m_Procedure.DecodeValue("id=#REQ:CustomerId"));
         }
     }
 }

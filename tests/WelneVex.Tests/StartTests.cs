@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -18,7 +19,7 @@ namespace WelneVex.Tests
             _timer.Interval = 200;
             _timer.Tick += delegate
             {
-                foreach (Form _form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+                foreach (Form _form in new List<Form>(Application.OpenForms.Cast<Form>()))
                 {
                     _captions.Add(_form.Text);
                     _form.Close();

@@ -368,20 +368,20 @@ namespace WelneVex
 	                string _tagValue;
 	                object _replaceValue;
 	                int _tagStart;
-	                int _tagEnd;
+	                int _tagValueLength;
 	                foreach (MELDEVOTag _tag in Enum.GetValues(typeof(MELDEVOTag)))
 	                {
 	                    _tagStart = _value.IndexOf(MELDEVOStringEnum.GetStringValue(_tag));
 	                    while (_tagStart >= 0)
 	                    {
 	                        _replaceValue = null;
-	                        // Assumes every tag text is 5 characters long. _tagEnd is the length
-	                        // of the tag argument up to the closing "#".
-	                        _tagEnd = _value.IndexOf("#", _tagStart + 5) - _tagStart - 5;
+	                        // Assumes every tag text is 5 characters long; the tag argument runs up to
+	                        // the closing "#".
+	                        _tagValueLength = _value.IndexOf("#", _tagStart + 5) - _tagStart - 5;
 	                        // With no closing "#" the argument runs to the end of the string.
-	                        if (_tagEnd < 0) _tagEnd = _value.Length - _tagStart - 5;
+	                        if (_tagValueLength < 0) _tagValueLength = _value.Length - _tagStart - 5;
 	
-	                        _tagValue = _value.Substring(_tagStart + 5, _tagEnd);
+	                        _tagValue = _value.Substring(_tagStart + 5, _tagValueLength);
 	                        switch (_tag)
 	                        {
 	                            case MELDEVOTag.FieldValue:
@@ -401,7 +401,7 @@ namespace WelneVex
 	
 	                        // Removes the tag, its argument and the closing "#", which is 5 +
 	                        // length + 1 characters, or 5 + length where no "#" closes it.
-	                        _value = _value.Remove(_tagStart, Math.Min(_tagEnd + 6, _value.Length - _tagStart));
+	                        _value = _value.Remove(_tagStart, Math.Min(_tagValueLength + 6, _value.Length - _tagStart));
 	                        if (_replaceValue != null) _value = _value.Insert(_tagStart, _replaceValue.ToString());
 	                        // Searches again from the start, so a replacement value that itself
 	                        // contains the tag will be expanded in turn.

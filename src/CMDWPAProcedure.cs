@@ -248,7 +248,6 @@ namespace WelneVex
                         break;
                     case 5803: // File
 
-                        _wsx = new CMDWPA.WPAWebService();
                         // Columns are the fields whose code starts with the attribute plus "#_";
                         // the text after the last "#_" becomes the column name.
                         _files = _wsx.FieldGet(null, null, Id, controlAttributes + "#_", string.Empty, string.Empty, null, string.Empty, string.Empty, null, string.Empty, string.Empty, null, string.Empty, null, true).DataSet.Tables[0];

@@ -5,8 +5,8 @@ using Xunit;
 namespace WelneVex.Tests
 {
     /// <summary>
-    /// The jobs of CMDWPAProcedure and CMDWPATranscoder that go through the web service, on the
-    /// stand-in's sample procedure 1.
+    /// What CMDWPAProcedure and CMDWPATranscoder do through the web service, on the stand-in's
+    /// sample procedure 1.
     /// </summary>
     [Collection("WebService")]
     public class ProcedureTests
